@@ -1,0 +1,7 @@
+namespace scala
+{
+    public interface Function0
+    {
+        object apply();
+    }
+}

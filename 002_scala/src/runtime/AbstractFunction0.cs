@@ -1,0 +1,7 @@
+namespace scala.runtime
+{
+	public abstract class AbstractFunction0 : Function0
+	{
+		public abstract object apply();
+	}
+}
