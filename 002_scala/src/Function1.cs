@@ -1,0 +1,7 @@
+namespace scala
+{
+    public interface Function1
+    {
+        object apply(object x);
+    }
+}

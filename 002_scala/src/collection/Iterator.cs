@@ -1,0 +1,9 @@
+namespace scala.collection
+{
+    public interface Iterator
+    {
+        bool hasNext();
+
+        object next();
+    }
+}

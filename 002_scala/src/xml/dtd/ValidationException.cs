@@ -1,0 +1,9 @@
+namespace scala.xml.dtd
+{
+public class ValidationException : System.Exception
+{
+	public ValidationException(string message) : base(message)
+	{
+	}
+}
+}
