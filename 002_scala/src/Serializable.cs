@@ -1,0 +1,6 @@
+namespace scala
+{
+    public interface Serializable
+    {
+    }
+}
