@@ -5,7 +5,7 @@ namespace scala.collection.immutable
     /// <summary>
     /// An immutable sequence of the elements it was made from, in that order.
     /// </summary>
-    public class List : IEnumerable<object>
+    public class List : IEnumerable<object>, IndexedSeq
     {
         private readonly object[] elems;
 

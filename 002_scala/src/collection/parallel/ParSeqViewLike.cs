@@ -92,15 +92,15 @@ namespace scala.collection.parallel {
                 return bif.toTraversable(this);
             }
 
-            public ParIterable toIterable() {
+            ParIterable ParIterableLike.toIterable() {
                 return bif.toIterable(this);
             }
 
-            public scala.collection.parallel.immutable.ParSet toSet() {
+            scala.collection.parallel.immutable.ParSet ParIterableLike.toSet() {
                 return bif.toSet(this);
             }
 
-            public scala.collection.parallel.immutable.ParMap toMap(TypeEvidence ev) {
+            scala.collection.parallel.immutable.ParMap ParIterableLike.toMap(TypeEvidence ev) {
                 return bif.toMap(this, ev);
             }
 
@@ -155,7 +155,7 @@ namespace scala.collection.parallel {
                 return scala.collection.generic.big.newBuilder(this);
             }
 
-            public Combiner genericBuilder() {
+            Combiner scala.collection.generic.GenericParTemplate.genericBuilder() {
                 return scala.collection.generic.big.genericBuilder(this);
             }
 
@@ -184,7 +184,7 @@ namespace scala.collection.parallel {
             /// of underlyingState marks kmx as ready, and only the first caller to get past the
             /// locked check computes it.
             /// </summary>
-            public object underlying() {
+            object GenTraversableViewLike.Transformed.underlying() {
                 if ((underlyingState & 2) == 0) {
                     lock (this) {
                         // Checks again under the lock so that callers racing on the first access
@@ -385,7 +385,7 @@ namespace scala.collection.parallel {
                 return ((ParIterableViewLike)this).dropWhile(pred);
             }
 
-            public ParIterable dropWhile(Function1 pred) {
+            ParIterable ParIterableLike.dropWhile(Function1 pred) {
                 return ((ParIterableViewLike)this).dropWhile(pred);
             }
 
@@ -393,7 +393,7 @@ namespace scala.collection.parallel {
                 return ((ParIterableViewLike)this).takeWhile(pred);
             }
 
-            public ParIterable takeWhile(Function1 pred) {
+            ParIterable ParIterableLike.takeWhile(Function1 pred) {
                 return ((ParIterableViewLike)this).takeWhile(pred);
             }
 
@@ -401,7 +401,7 @@ namespace scala.collection.parallel {
                 return ((ParIterableViewLike)this).filterNot(pred);
             }
 
-            public ParIterable filterNot(Function1 pred) {
+            ParIterable ParIterableLike.filterNot(Function1 pred) {
                 return ((ParIterableViewLike)this).filterNot(pred);
             }
 
@@ -409,7 +409,7 @@ namespace scala.collection.parallel {
                 return ((ParIterableViewLike)this).filter(pred);
             }
 
-            public ParIterable filter(Function1 pred) {
+            ParIterable ParIterableLike.filter(Function1 pred) {
                 return ((ParIterableViewLike)this).filter(pred);
             }
 
@@ -445,7 +445,7 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike)this).reverse();
             }
 
-            public ParSeq reverse() {
+            ParSeq ParSeqLike.reverse() {
                 return ((ParSeqViewLike)this).reverse();
             }
 
@@ -457,11 +457,11 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike)this).drop(n);
             }
 
-            public ParIterable drop(int n) {
+            ParIterable ParIterableLike.drop(int n) {
                 return ((ParSeqViewLike)this).drop(n);
             }
 
-            public ParIterableView drop(int n) {
+            ParIterableView ParIterableViewLike.drop(int n) {
                 return ((ParSeqViewLike)this).drop(n);
             }
 
@@ -469,11 +469,11 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike)this).take(n);
             }
 
-            public ParIterable take(int n) {
+            ParIterable ParIterableLike.take(int n) {
                 return ((ParSeqViewLike)this).take(n);
             }
 
-            public ParIterableView take(int n) {
+            ParIterableView ParIterableViewLike.take(int n) {
                 return ((ParSeqViewLike)this).take(n);
             }
 
@@ -481,11 +481,11 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike)this).slice(unc_from, unc_until);
             }
 
-            public ParIterable slice(int unc_from, int unc_until) {
+            ParIterable ParIterableLike.slice(int unc_from, int unc_until) {
                 return ((ParSeqViewLike)this).slice(unc_from, unc_until);
             }
 
-            public ParIterableView slice(int from, int until) {
+            ParIterableView ParIterableViewLike.slice(int from, int until) {
                 return ((ParSeqViewLike)this).slice(from, until);
             }
 
@@ -517,15 +517,15 @@ namespace scala.collection.parallel {
             /// Each iterator overload serves one interface and forwards to the transformed-view
             /// iterator.
             /// </summary>
-            public Iterator iterator() {
+            Iterator GenIterable.iterator() {
                 return ((ParSeqViewLike.Transformed)this).iterator();
             }
 
-            public Splitter iterator() {
+            Splitter ParIterableLike.iterator() {
                 return ((ParSeqViewLike.Transformed)this).iterator();
             }
 
-            public PreciseSplitter iterator() {
+            PreciseSplitter ParSeqLike.iterator() {
                 return ((ParSeqViewLike.Transformed)this).iterator();
             }
 
@@ -537,11 +537,11 @@ namespace scala.collection.parallel {
             /// Each seq overload returns the same reversed sequential view through a different
             /// interface type.
             /// </summary>
-            public TraversableOnce seq() {
+            TraversableOnce GenTraversableOnce.seq() {
                 return ((ParSeqViewLike.Reversed)this).seq();
             }
 
-            public Traversable seq() {
+            Traversable GenTraversable.seq() {
                 return ((ParSeqViewLike.Reversed)this).seq();
             }
 
@@ -549,7 +549,7 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike.Reversed)this).seq();
             }
 
-            public Iterable seq() {
+            Iterable ParIterableLike.seq() {
                 return ((ParSeqViewLike.Reversed)this).seq();
             }
 
@@ -1039,7 +1039,7 @@ namespace scala.collection.parallel {
                 bif.jxj(this, ts);
             }
 
-            public ParIterable repr() {
+            ParIterable ParIterableLike.repr() {
                 return bif.repr(this);
             }
 
@@ -1051,7 +1051,7 @@ namespace scala.collection.parallel {
                 return bif.nonEmpty(this);
             }
 
-            public ParIterable par() {
+            ParIterable ParIterableLike.par() {
                 return bif.par(this);
             }
 
@@ -1243,15 +1243,15 @@ namespace scala.collection.parallel {
                 return bif.toTraversable(this);
             }
 
-            public ParIterable toIterable() {
+            ParIterable ParIterableLike.toIterable() {
                 return bif.toIterable(this);
             }
 
-            public scala.collection.parallel.immutable.ParSet toSet() {
+            scala.collection.parallel.immutable.ParSet ParIterableLike.toSet() {
                 return bif.toSet(this);
             }
 
-            public scala.collection.parallel.immutable.ParMap toMap(TypeEvidence ev) {
+            scala.collection.parallel.immutable.ParMap ParIterableLike.toMap(TypeEvidence ev) {
                 return bif.toMap(this, ev);
             }
 
@@ -1306,7 +1306,7 @@ namespace scala.collection.parallel {
                 return scala.collection.generic.big.newBuilder(this);
             }
 
-            public Combiner genericBuilder() {
+            Combiner scala.collection.generic.GenericParTemplate.genericBuilder() {
                 return scala.collection.generic.big.genericBuilder(this);
             }
 
@@ -1365,7 +1365,7 @@ namespace scala.collection.parallel {
             /// is volatile, a reader that sees the bit also sees the stored value. Later calls
             /// return the cached object without taking the lock.
             /// </summary>
-            public object underlying() {
+            object GenTraversableViewLike.Transformed.underlying() {
                 if ((underlyingState & 2) == 0) {
                     lock (this) {
                         // Checks the bit again under the lock, because another thread may have
