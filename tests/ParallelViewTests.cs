@@ -14,7 +14,7 @@ public class ParallelViewTests
 
     internal static object[] ByApply(GenSeq s) => Enumerable.Range(0, s.length()).Select(s.apply).ToArray();
 
-    internal static object[] Walk(Iterator it) => Elements.of(it).ToArray();
+    internal static object[] Walk(Iterator it) => Elements.of(() => it).ToArray();
 
     private static Patched Patch(ParSeqViewLike parent, int from, int replaced, params object[] patch) =>
         new Patched(parent, from, new IndexedSeqView(patch.Length, i => patch[i]), replaced);

@@ -8,12 +8,15 @@ namespace scala.collection
     /// </summary>
     public static class Elements
     {
-        public static IEnumerable<object> of(Iterator it)
+        /// <summary>
+        /// Each enumeration asks for a new iterator, so the elements can be walked again.
+        /// </summary>
+        public static IEnumerable<object> of(Func<Iterator> iterator)
         {
-            while (it.hasNext()) yield return it.next();
+            for (Iterator it = iterator(); it.hasNext();) yield return it.next();
         }
 
-        public static IEnumerable<object> of(GenIterable coll) => of(coll.iterator());
+        public static IEnumerable<object> of(GenIterable coll) => of(coll.iterator);
 
         public static Func<object, bool> test(Function1 p) => x => (bool) p.apply(x);
 

@@ -14,7 +14,7 @@ namespace scala.collection.parallel {
     public static class bif {
         private static readonly ConditionalWeakTable<ParIterableLike, ArrayBuffer> debugBuffers = new ConditionalWeakTable<ParIterableLike, ArrayBuffer>();
 
-        public static IEnumerable<object> elems(ParIterableLike self) => Elements.of(self.iterator());
+        public static IEnumerable<object> elems(ParIterableLike self) => Elements.of(self.iterator);
 
         public static void jxn(ParIterableLike self) {
         }
