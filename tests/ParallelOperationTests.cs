@@ -117,4 +117,102 @@ public class ParallelOperationTests
         Assert.Equal(new object[] { 5, 4, 9, 9, 1 }, Elems(p.newReversed()));
         Assert.Equal(new object[] { 1, 0, 5 }, Elems(p.newPatched(1, Seq(0), 3)));
     }
+
+    [Fact]
+    public void ForcedResultsKeepTheRightElements()
+    {
+        Patched p = Patched();
+        Reversed r = Reversed();
+        Assert.Equal(new object[] { 9, 9, 5 }, Elems(p.filter(Big)));
+        Assert.Equal(new object[] { 2, 1 }, Elems(r.filterNot(F(x => (int) x > 2))));
+        Assert.Equal(new object[] { 5, 4 }, Elems(r.takeWhile(F(x => (int) x > 3))));
+        Assert.Equal(new object[] { 9, 9, 4, 5 }, Elems(p.dropWhile(F(x => (int) x < 9))));
+        Tuple2 parts = p.partition(Big), spanned = p.span(F(x => (int) x < 9));
+        Assert.Equal(new object[] { 1, 4 }, Elems(parts._2()));
+        Assert.Equal(new object[] { 1 }, Elems(spanned._1()));
+        Assert.Equal(new object[] { 4, 4, 5, 5 }, Elems(p.flatMap(F(x => View(x, x)), null)).Skip(6).ToArray());
+        Assert.Equal(new object[] { 2 }, Elems(p.collect(new Halves(), null)));
+        Assert.Equal(new object[] { 1, 9, 5 }, Elems(p.diff(Seq(9, 4, 7))));
+        Assert.Equal(new object[] { 9, 5 }, Elems(p.intersect(Seq(5, 9, 5))));
+        Assert.Equal(new object[] { 5, 4, 3, 2, 1 }, Elems(r.distinct()));
+        Assert.Equal(new object[] { 1, 9, 4, 5 }, Elems(p.distinct()));
+        Assert.Equal(new object[] { 9, 9, 5 }, Elems(p.groupBy(Big).get(true).get()));
+        Assert.Equal(new object[] { 0, 1, 10, 19, 23, 28 }, Elems(p.scanLeft(0, Plus, null)));
+        Assert.Equal(new object[] { 0, 1, 10, 19, 23, 28 }, Elems(p.scan(0, Plus, null)));
+        Assert.Equal(new object[] { 28, 27, 18, 9, 5, 0 }, Elems(p.scanRight(0, Plus, null)));
+        Assert.IsType<NotSupportedException>(p.newFiltered(Big));
+        Assert.Contains("flatMap", p.newFlatMapped(Big).Message);
+    }
+
+    [Fact]
+    public void ConversionsGiveTheElementsInTheirTypes()
+    {
+        Patched p = Patched();
+        Reversed r = Reversed();
+        object[] pe = { 1, 9, 9, 4, 5 }, re = { 5, 4, 3, 2, 1 };
+        Assert.Equal(re, r.toList());
+        Assert.Equal(pe, p.toStream());
+        Assert.Equal(re, (scala.collection.mutable.ArrayBuffer) r.toBuffer());
+        Assert.Equal(pe, (scala.collection.immutable.List) p.toIndexedSeq());
+        Assert.Equal(new[] { 5, 4, 3, 2, 1 }, (int[]) r.toArray(Int));
+        int[] target = new int[7];
+        p.copyToArray(target, 3);
+        r.copyToArray(target, 1, 2);
+        Assert.Equal(new[] { 0, 5, 4, 1, 9, 9, 4 }, target);
+        Assert.Equal(re, Walk(r.toIterator()));
+        Assert.Same(p, p.toTraversable());
+        Assert.Same(r, r.par());
+        Assert.Same(p, p.repr());
+        Assert.Equal(re, ByApply(r.toSeq()));
+        Assert.True(((scala.collection.parallel.immutable.ParSet) r.toSet()).contains(3) && !((scala.collection.parallel.immutable.ParSet) p.toSet()).contains(3));
+        object pairs = p.zipWithIndex(null);
+        Assert.Equal(new Some(0), ((ParSeqViewLike) pairs).toMap(null).get(1));
+        Assert.Equal(pe, ByApply((ParSeq) p.force(null)));
+        Assert.Equal(re, ByApply((ParSeq) r.toParCollection(new AnonymousFunction0(() => new ArrayCombiner()))));
+        Tuple2 unzipped = new Patched((ParSeqViewLike) pairs, 0, Seq(), 0).unzip(F(x => x));
+        Assert.Equal(new object[] { 0, 1, 2, 3, 4 }, Elems(unzipped._2()));
+        Tuple3 unzipped3 = r.unzip3(F(x => new Tuple3(x, (int) x * 2, (int) x * 3)));
+        Assert.Equal(new object[] { 15, 12, 9, 6, 3 }, Elems(unzipped3.productElement(2)));
+        Reversed nested = new Reversed(View(View(1, 2), View(3, 4)));
+        Assert.Equal(new object[] { 3, 4, 1, 2 }, Elems(nested.flatten(F(x => x))));
+        GenSeq columns = (GenSeq) nested.transpose(F(x => x));
+        Assert.Equal(new object[] { 4, 2 }, Elems(columns.apply(1)));
+        Assert.Equal(pe, Elems(p.view()));
+        Assert.Equal(re, ByApply(r.seq()));
+    }
+
+    [Fact]
+    public void FrameworkMembersKeepTheirStatePerView()
+    {
+        Patched p = Patched();
+        Reversed r = Reversed();
+        Assert.Same(DefaultTaskSupport.Instance, p.tasksupport());
+        TaskSupport own = new OwnTaskSupport();
+        p.SetTaskSupport(own);
+        Assert.Same(own, p.tasksupport());
+        Assert.Same(p.ScanNode(), p.ScanNode());
+        Assert.Same(p.ScanLeaf(), p.ScanLeaf());
+        p.debuglog("first");
+        Assert.Equal(new object[] { "first", "second" }, p.debuglog("second"));
+        Assert.Empty(r.debugBuffer());
+        Assert.Contains("second", p.debugInformation());
+        Assert.Equal("first\nsecond\n", ConsoleCapture.Run(p.printDebugBuffer));
+        p.debugclear();
+        Assert.Empty(p.debugBuffer());
+        Assert.Equal(0, ((GenSeq) r.brokenInvariants()).length());
+        foreach (scala.collection.mutable.Builder b in new scala.collection.mutable.Builder[] { p.combinerFactory().newBuilder(), r.parCombiner(), p.newCombiner(), r.newBuilder(), r.genericBuilder(), p.genericCombiner(), p.companion().newBuilder() })
+        {
+            Assert.Equal(new object[] { 1, 2 }, ByApply((ParSeq) b.append(1).append(2).result()));
+        }
+        Combiner kept = new ArrayCombiner(), fresh = new ArrayCombiner();
+        Assert.Same(kept, p.reuse(new Some(kept), fresh));
+        Assert.Same(fresh, p.reuse(OptionNone.EmptyOption, fresh));
+        Assert.Equal(new object[] { 5, 4, 9, 9, 1 }, ByApply((ParSeq) p.sequentially(F(s => ((SeqViewLike) s).reverse()))));
+        Assert.Equal("RPR", new Reversed(new Patched(r, 0, Seq(), 0)).viewIdString());
+        Assert.Equal("ParSeqViewR(...)", r.viewToString());
+    }
+
+    private sealed class OwnTaskSupport : TaskSupport
+    {
+    }
 }
