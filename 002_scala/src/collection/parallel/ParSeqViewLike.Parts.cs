@@ -114,9 +114,6 @@ namespace scala.collection.parallel {
 
         public sealed partial class PatchedParSeqView {
             public PatchedParSeqView(ParSeqViewLike outer, int from, GenSeq patch, int replaced) {
-                if (outer == null) {
-                    throw null;
-                }
                 this.outerView = outer;
                 this.fromIndex = from;
                 this.patchSeq = patch;
