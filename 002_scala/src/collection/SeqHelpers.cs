@@ -15,7 +15,7 @@ namespace scala.collection
         /// <summary>
         /// Sequences of the same elements in the same order are equal.
         /// </summary>
-        public static bool Equals(GenSeq self, object that) => that is GenSeq other && Elements.of(self).SequenceEqual(Elements.of(other));
+        public static bool Equals(GenSeq self, object that) => that is GenSeq other && bog.sameElements(self, other);
 
         public static int GetHashCode(GenSeq self) => Elements.of(self).Aggregate(17, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
 
@@ -44,7 +44,11 @@ namespace scala.collection
 
         public static bool isEmpty(GenIterable self) => !self.iterator().hasNext();
 
-        public static object head(GenIterable self) => isEmpty(self) ? throw DebugSupport.noSuchElement("head of empty collection") : self.iterator().next();
+        public static object head(GenIterable self)
+        {
+            Iterator it = self.iterator();
+            return it.hasNext() ? it.next() : throw DebugSupport.noSuchElement("head of empty collection");
+        }
     }
 
     public static class vg

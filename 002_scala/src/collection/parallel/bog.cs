@@ -18,7 +18,7 @@ namespace scala.collection.parallel {
 
         public static bool endsWith(ParSeqLike self, GenSeq that) => startsWith(self, that, self.length() - that.length());
 
-        public static bool sameElements(ParSeqLike self, GenIterable that) => Elements.of(self).SequenceEqual(Elements.of(that));
+        public static bool sameElements(GenIterable self, GenIterable that) => Elements.of(self).SequenceEqual(Elements.of(that));
 
         public static bool corresponds(ParSeqLike self, GenSeq that, Function2 p) =>
             self.length() == that.length() && Enumerable.Range(0, self.length()).All(i => (bool) p.apply(self.apply(i), that.apply(i)));
@@ -26,13 +26,13 @@ namespace scala.collection.parallel {
         /// <summary>Each element of that takes away one equal element of this sequence.</summary>
         public static ParSeq diff(ParSeqLike self, GenSeq that) {
             var rest = Elements.of(that).ToList();
-            return ParArraySeq.of(Elements.of(self).Where(x => !rest.Remove(x)).ToList());
+            return ParArraySeq.of(Elements.of(self).Where(x => !rest.Remove(x)));
         }
 
         /// <summary>Each element of that keeps at most one equal element of this sequence.</summary>
         public static ParSeq intersect(ParSeqLike self, GenSeq that) {
             var rest = Elements.of(that).ToList();
-            return ParArraySeq.of(Elements.of(self).Where(x => rest.Remove(x)).ToList());
+            return ParArraySeq.of(Elements.of(self).Where(x => rest.Remove(x)));
         }
 
         public static ParSeq distinct(ParSeqLike self) => ParArraySeq.of(Elements.of(self).Distinct());
