@@ -12,12 +12,12 @@ namespace scala.reflect
 
         public static ClassLoader MirrorClassLoader() => ReflectionBridge.MirrorClassLoader();
 
-        public static Option singletonInstanceOpt(string x_0, ClassLoader x_1) => ReflectionBridge.singletonInstanceOpt(x_0, x_1);
+        public static Option singletonInstanceOpt(string className, ClassLoader cl) => ReflectionBridge.singletonInstanceOpt(className, cl);
 
-        public static object singletonInstance(string x_0, ClassLoader x_1) => ReflectionBridge.singletonInstance(x_0, x_1);
+        public static object singletonInstance(string className, ClassLoader cl) => ReflectionBridge.singletonInstance(className, cl);
 
-        public static PartialFunction unwrapHandler(PartialFunction x_0) => ReflectionBridge.unwrapHandler(x_0);
+        public static PartialFunction unwrapHandler(PartialFunction pf) => ReflectionBridge.unwrapHandler(pf);
 
-        public static System.Exception unwrapThrowable(System.Exception x_0) => ReflectionBridge.unwrapThrowable(x_0);
+        public static System.Exception unwrapThrowable(System.Exception x) => ReflectionBridge.unwrapThrowable(x);
     }
 }
