@@ -41,14 +41,13 @@ namespace scala.util
 		/// <summary>
 		/// Index 0 is the only valid element; any other index throws with the index as the message.
 		/// </summary>
-		public virtual object productElement(int paramInt1)
+		public virtual object productElement(int n)
 		{
-			int i = paramInt1;
-			if (i == 0)
+			if (n == 0)
 			{
 				return duration();
 			}
-			throw new IndexOutOfRangeException(paramInt1.ToString());
+			throw new IndexOutOfRangeException(n.ToString());
 		}
 
 		public virtual Iterator productIterator()
@@ -56,9 +55,9 @@ namespace scala.util
 			return scala.runtime.ak.esk.typedProductIterator(this);
 		}
 
-		public virtual bool canEqual(object paramObject)
+		public virtual bool canEqual(object that)
 		{
-			return !(paramObject as Timeout == null);
+			return that is Timeout;
 		}
 
 		public virtual Duration FirstElement()
@@ -82,28 +81,23 @@ namespace scala.util
 		/// </summary>
 		public override bool Equals(object that)
 		{
-			if (ReferenceEquals((this), that))
+			if (ReferenceEquals(this, that))
 			{
 				return true;
 			}
-			if (that as Timeout == null)
+			if (!(that is Timeout other))
 			{
 				return false;
 			}
-			Timeout that2 = that as Timeout;
 			Duration thisDuration = duration();
-			Duration thatDuration = that2.duration();
+			Duration thatDuration = other.duration();
 			// A null duration equals only another null duration, so Equals is never called on
 			// null.
 			if (thisDuration == null ? thatDuration != null : !thisDuration.Equals(thatDuration))
 			{
 				return false;
 			}
-			if (that2.canEqual(this))
-			{
-				return true;
-			}
-			return false;
+			return other.canEqual(this);
 		}
 
 		public Timeout(Duration duration)

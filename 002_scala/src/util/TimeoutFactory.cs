@@ -47,7 +47,7 @@ namespace scala.util
 		/// </summary>
 		public Timeout intToTimeout(int timeout)
 		{
-			return new Timeout((long) timeout);
+			return new Timeout(timeout);
 		}
 
 		public Timeout longToTimeout(long timeout)
@@ -60,16 +60,11 @@ namespace scala.util
 		/// </summary>
 		public Option unapply(Timeout timeout)
 		{
-			Option result;
 			if (timeout == null)
 			{
-				result = OptionNone.EmptyOption;
+				return OptionNone.EmptyOption;
 			}
-			else
-			{
-				result = new Some(timeout.duration());
-			}
-			return result;
+			return new Some(timeout.duration());
 		}
 
 		public Timeout apply(Duration duration)

@@ -12,16 +12,14 @@ namespace scala.util
 		/// </summary>
 		public Try apply(Function0 r)
 		{
-			Try @try = null;
 			try
 			{
-				@try = new Success(r.apply());
+				return new Success(r.apply());
 			}
 			catch (System.Exception cause)
 			{
-				@try = new Failure(cause);
+				return new Failure(cause);
 			}
-			return @try;
 		}
 
 		private TryFactory()

@@ -17,17 +17,17 @@ public sealed class MakeValidationException
 	{
 		return ValidationExceptionFactory.fromMissingAttribute(names);
 	}
-	public static ValidationException fromMissingAttribute(string @string, string @string2)
+	public static ValidationException fromMissingAttribute(string key, string tpe)
 	{
-		return ValidationExceptionFactory.fromMissingAttribute(@string, @string2);
+		return ValidationExceptionFactory.fromMissingAttribute(key, tpe);
 	}
-	public static ValidationException fromUndefinedAttribute(string @string)
+	public static ValidationException fromUndefinedAttribute(string key)
 	{
-		return ValidationExceptionFactory.fromUndefinedAttribute(@string);
+		return ValidationExceptionFactory.fromUndefinedAttribute(key);
 	}
-	public static ValidationException fromUndefinedElement(string @string)
+	public static ValidationException fromUndefinedElement(string label)
 	{
-		return ValidationExceptionFactory.fromUndefinedElement(@string);
+		return ValidationExceptionFactory.fromUndefinedElement(label);
 	}
 	public static ValidationException fromNonEmptyElement()
 	{
@@ -37,9 +37,9 @@ public sealed class MakeValidationException
 	/// The three strings go through to the factory in the same order, so callers must keep the
 	/// factory's argument order.
 	/// </summary>
-	public static ValidationException fromFixedAttribute(string @string, string string2, string string3)
+	public static ValidationException fromFixedAttribute(string key, string fixedValue, string actual)
 	{
-		return ValidationExceptionFactory.fromFixedAttribute(@string, string2, string3);
+		return ValidationExceptionFactory.fromFixedAttribute(key, fixedValue, actual);
 	}
 }
 }
