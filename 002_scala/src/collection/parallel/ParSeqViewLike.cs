@@ -2,8 +2,6 @@ namespace scala.collection.parallel {
     using System;
     using System.Runtime.CompilerServices;
 
-    using Boxed = scala.runtime.BoxedUnit;
-
     using ClassManifest = scala.reflect.ClassManifest;
 
     /// <summary>A template view of a non-strict view of this parallel sequence, possibly with a function
@@ -11,7 +9,6 @@ namespace scala.collection.parallel {
     /// </summary>
     public partial interface ParSeqViewLike : GenSeqView, ParIterableView, ParSeq {
         public sealed partial class ReversedParSeqView : ParSeqViewLike.Reversed {
-            // impls: 
             public object maxBy(Function1 f, scala.math.Ordering cmp) {
                 return bif.maxBy(this, f, cmp);
             }
@@ -194,7 +191,6 @@ namespace scala.collection.parallel {
                             // Marks kmx as ready only after it has been written.
                             this.underlyingState |= 2;
                         }
-                        Boxed unit = Boxed.UNIT;
                     }
                 }
                 return kmx;
@@ -560,7 +556,6 @@ namespace scala.collection.parallel {
                 return ((ParSeqViewLike.Reversed)this).splitter();
             }
 
-            // constructors: 
             public ReversedParSeqView(ParSeqViewLike outer) {
                 // Rejects a null parent view before any state is set. The throw statement raises a
                 // NullReferenceException.
@@ -623,9 +618,7 @@ namespace scala.collection.parallel {
             /// parent's elements.
             /// </summary>
             public static SeqView seq(ParSeqViewLike.Reversed reversed) {
-                // The intermediate cast through object is needed because the parent's seq() result
-                // is not statically typed as SeqViewLike.
-                return ((SeqViewLike) (object) ((ParIterableLike) reversed.ParentAsParSeqView()).seq()).reverse();
+                return ((SeqViewLike) ((ParIterableLike) reversed.ParentAsParSeqView()).seq()).reverse();
             }
 
             /// <summary>
@@ -655,7 +648,6 @@ namespace scala.collection.parallel {
             /// The parent view that this patched view is built on.
             /// </summary>
             private readonly global::scala.collection.parallel.ParSeqViewLike outerView;
-            // fields: 
             private volatile global::scala.collection.parallel.TaskSupport taskSupport;
             private int cachedLength;
             private object underlyingValue;
@@ -671,7 +663,6 @@ namespace scala.collection.parallel {
             /// </summary>
             private volatile int lengthState;
             protected internal volatile int underlyingState;
-            // impls: 
             public ParSeq patchPar() {
                 return ParSeqViewLike.bqe.patchPar(this);
             }
@@ -1003,7 +994,6 @@ namespace scala.collection.parallel {
                         // A second null test under the lock keeps a racing thread from replacing
                         // an instance that another caller already received.
                         if (scanNode == null) this.scanNode = new ParIterableLike.bhr(this);
-                        Boxed unit = Boxed.UNIT;
                     }
                 }
                 return scanNode;
@@ -1019,7 +1009,6 @@ namespace scala.collection.parallel {
                         // Creates the helper only if no other thread did so while this one waited
                         // for the lock.
                         if (scanLeaf == null) this.scanLeaf = new ParIterableLike.bhs(this);
-                        Boxed unit = Boxed.UNIT;
                     }
                 }
                 return scanLeaf;
@@ -1332,7 +1321,6 @@ namespace scala.collection.parallel {
                             // same ordering reason as in underlying().
                             this.lengthState |= 2;
                         }
-                        Boxed unit = Boxed.UNIT;
                     }
                 }
                 return cachedLength;
@@ -1379,8 +1367,6 @@ namespace scala.collection.parallel {
                             // or a reader could see the bit before the value is in place.
                             this.underlyingState |= 2;
                         }
-                        // This local is never read and has no effect on the result.
-                        Boxed unit = Boxed.UNIT;
                     }
                 }
                 return underlyingValue;
@@ -1511,7 +1497,7 @@ namespace scala.collection.parallel {
             /// <summary>
             /// All Parent accessors return the same stored parent view, typed for each interface.
             /// </summary>
-            public ParSeqViewLike ParentAsParSeqViewLike2() {
+            public ParSeqViewLike ParentAsParSeqView() {
                 return this.outerView;
             }
 
