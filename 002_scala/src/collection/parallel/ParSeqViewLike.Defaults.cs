@@ -1,6 +1,4 @@
 namespace scala.collection.parallel {
-    using System.Linq;
-
     /// <summary>The defaults of a parallel sequence view: each forwards to the view helpers.</summary>
     public partial interface ParSeqViewLike {
         immutable.ParMap groupBy(Function1 f) => boe.groupBy(this, f);
