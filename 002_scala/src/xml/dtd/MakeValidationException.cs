@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using scala;
-using scala.collection;
-
 namespace scala.xml.dtd
 {
 /// <summary>

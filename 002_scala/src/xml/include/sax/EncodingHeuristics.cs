@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using java.io;
-using scala;
-
 namespace scala.xml.include.sax
 {
 /// <summary>provides a heuristic method to determine the

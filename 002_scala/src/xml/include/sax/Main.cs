@@ -1,9 +1,3 @@
-using System.Runtime.CompilerServices;
-using scala;
-using scala.xml;
-using scala.xml.include;
-using scala.xml.include.sax;
-
 namespace scala.xml.include.sax
 {
 /// <summary>
